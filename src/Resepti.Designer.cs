@@ -1,7 +1,76 @@
 using System;
 
+[assembly: global::System.Data.Objects.DataClasses.EdmSchemaAttribute()]
+#region EDM Relationship Metadata
+
+[assembly: global::System.Data.Objects.DataClasses.EdmRelationshipAttribute("ohjaus5Model", "Liittyy_AineID", "Aine", global::System.Data.Metadata.Edm.RelationshipMultiplicity.One, typeof(edm_resepti.Aine), "Liittyy", global::System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(edm_resepti.Liittyy), true)]
+[assembly: global::System.Data.Objects.DataClasses.EdmRelationshipAttribute("ohjaus5Model", "Liittyy_Lyhenne", "Yksikko", global::System.Data.Metadata.Edm.RelationshipMultiplicity.One, typeof(edm_resepti.Yksikko), "Liittyy", global::System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(edm_resepti.Liittyy), true)]
+[assembly: global::System.Data.Objects.DataClasses.EdmRelationshipAttribute("ohjaus5Model", "Liittyy_ReseptiID", "Resepti", global::System.Data.Metadata.Edm.RelationshipMultiplicity.One, typeof(edm_resepti.Resepti), "Liittyy", global::System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(edm_resepti.Liittyy), true)]
+[assembly: global::System.Data.Objects.DataClasses.EdmRelationshipAttribute("ohjaus5Model", "Ohje_ReseptiID", "Resepti", global::System.Data.Metadata.Edm.RelationshipMultiplicity.One, typeof(edm_resepti.Resepti), "Ohje", global::System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(edm_resepti.Ohje), true)]
+[assembly: global::System.Data.Objects.DataClasses.EdmRelationshipAttribute("ohjaus5Model", "Resepti_RuokalajiID", "Ruokalaji", global::System.Data.Metadata.Edm.RelationshipMultiplicity.One, typeof(edm_resepti.Ruokalaji), "Resepti", global::System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(edm_resepti.Resepti), true)]
+
+#endregion
+
 namespace edm_resepti
 {
+    #region Contexts
+    
+    /// <summary>
+    /// No Metadata Documentation available.
+    /// </summary>
+    public partial class ohjaus5Entities : global::System.Data.Objects.ObjectContext
+    {
+        #region Constructors
+    
+        /// <summary>
+        /// Initializes a new ohjaus5Entities object using the connection string found in the 'ohjaus5Entities' section of the application configuration file.
+        /// </summary>
+        public ohjaus5Entities() : base("name=ohjaus5Entities", "ohjaus5Entities")
+        {
+            this.ContextOptions.LazyLoadingEnabled = true;
+        }
+
+        #endregion
+
+        #region ObjectSet Properties
+    
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        public global::System.Data.Objects.ObjectSet<Ohje> Ohje
+        {
+            get
+            {
+                if ((_Ohje == null))
+                {
+                    _Ohje = base.CreateObjectSet<Ohje>("Ohje");
+                }
+                return _Ohje;
+            }
+        }
+        private global::System.Data.Objects.ObjectSet<Ohje> _Ohje;
+    
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        public global::System.Data.Objects.ObjectSet<Resepti> Resepti
+        {
+            get
+            {
+                if ((_Resepti == null))
+                {
+                    _Resepti = base.CreateObjectSet<Resepti>("Resepti");
+                }
+                return _Resepti;
+            }
+        }
+        private global::System.Data.Objects.ObjectSet<Resepti> _Resepti;
+
+        #endregion
+    }
+
+    #endregion
+
     #region Entities
     
     /// <summary>
@@ -658,6 +727,229 @@ namespace edm_resepti
                 }
             }
         }
+
+        #endregion
+    }
+    
+    /// <summary>
+    /// No Metadata Documentation available.
+    /// </summary>
+    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="ohjaus5Model", Name="Ohje")]
+    [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
+    [global::System.Serializable()]
+    public partial class Ohje : global::System.Data.Objects.DataClasses.EntityObject
+    {
+        #region Primitive Properties
+    
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public global::System.Int32 ReseptiID
+        {
+            get
+            {
+                return _ReseptiID;
+            }
+            set
+            {
+                if (_ReseptiID != value)
+                {
+                    OnReseptiIDChanging(value);
+                    ReportPropertyChanging("ReseptiID");
+                    _ReseptiID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    ReportPropertyChanged("ReseptiID");
+                    OnReseptiIDChanged();
+                }
+            }
+        }
+        private global::System.Int32 _ReseptiID;
+        partial void OnReseptiIDChanging(global::System.Int32 value);
+        partial void OnReseptiIDChanged();
+    
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public global::System.Int32 Vaihenro
+        {
+            get
+            {
+                return _Vaihenro;
+            }
+            set
+            {
+                if (_Vaihenro != value)
+                {
+                    OnVaihenroChanging(value);
+                    ReportPropertyChanging("Vaihenro");
+                    _Vaihenro = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    ReportPropertyChanged("Vaihenro");
+                    OnVaihenroChanged();
+                }
+            }
+        }
+        private global::System.Int32 _Vaihenro;
+        partial void OnVaihenroChanging(global::System.Int32 value);
+        partial void OnVaihenroChanged();
+    
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public global::System.String Ohjeteksti
+        {
+            get
+            {
+                return _Ohjeteksti;
+            }
+            set
+            {
+                OnOhjetekstiChanging(value);
+                ReportPropertyChanging("Ohjeteksti");
+                _Ohjeteksti = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                ReportPropertyChanged("Ohjeteksti");
+                OnOhjetekstiChanged();
+            }
+        }
+        private global::System.String _Ohjeteksti;
+        partial void OnOhjetekstiChanging(global::System.String value);
+        partial void OnOhjetekstiChanged();
+
+        #endregion
+
+        #region Navigation Properties
+    
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        [global::System.Xml.Serialization.XmlIgnoreAttribute()]
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("ohjaus5Model", "Ohje_ReseptiID", "Resepti")]
+        [global::System.Xml.Serialization.SoapIgnoreAttribute()]
+        public global::edm_resepti.Resepti Resepti
+        {
+            get
+            {
+                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::edm_resepti.Resepti>("ohjaus5Model.Ohje_ReseptiID", "Resepti").Value;
+            }
+            set
+            {
+                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::edm_resepti.Resepti>("ohjaus5Model.Ohje_ReseptiID", "Resepti").Value = value;
+            }
+        }
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        public global::System.Data.Objects.DataClasses.EntityReference<global::edm_resepti.Resepti> ReseptiReference
+        {
+            get
+            {
+                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::edm_resepti.Resepti>("ohjaus5Model.Ohje_ReseptiID", "Resepti");
+            }
+            set
+            {
+                if ((value != null))
+                {
+                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<global::edm_resepti.Resepti>("ohjaus5Model.Ohje_ReseptiID", "Resepti", value);
+                }
+            }
+        }
+
+        #endregion
+    }
+    
+    /// <summary>
+    /// No Metadata Documentation available.
+    /// </summary>
+    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="ohjaus5Model", Name="Ruokalaji")]
+    [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
+    [global::System.Serializable()]
+    public partial class Ruokalaji : global::System.Data.Objects.DataClasses.EntityObject
+    {
+        #region Primitive Properties
+    
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public global::System.Int32 RuokalajiID
+        {
+            get
+            {
+                return _RuokalajiID;
+            }
+            set
+            {
+                if (_RuokalajiID != value)
+                {
+                    OnRuokalajiIDChanging(value);
+                    ReportPropertyChanging("RuokalajiID");
+                    _RuokalajiID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    ReportPropertyChanged("RuokalajiID");
+                    OnRuokalajiIDChanged();
+                }
+            }
+        }
+        private global::System.Int32 _RuokalajiID;
+        partial void OnRuokalajiIDChanging(global::System.Int32 value);
+        partial void OnRuokalajiIDChanged();
+
+        #endregion
+    }
+    
+    /// <summary>
+    /// No Metadata Documentation available.
+    /// </summary>
+    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="ohjaus5Model", Name="Yksikko")]
+    [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
+    [global::System.Serializable()]
+    public partial class Yksikko : global::System.Data.Objects.DataClasses.EntityObject
+    {
+        #region ToString override
+
+        public override string ToString()
+        {
+            return Lyhenne;
+        }
+
+        #endregion
+
+
+        #region Primitive Properties
+    
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public global::System.String Lyhenne
+        {
+            get
+            {
+                return _Lyhenne;
+            }
+            set
+            {
+                if (_Lyhenne != value)
+                {
+                    OnLyhenneChanging(value);
+                    ReportPropertyChanging("Lyhenne");
+                    _Lyhenne = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                    ReportPropertyChanged("Lyhenne");
+                    OnLyhenneChanged();
+                }
+            }
+        }
+        private global::System.String _Lyhenne;
+        partial void OnLyhenneChanging(global::System.String value);
+        partial void OnLyhenneChanged();
 
         #endregion
     }
