@@ -26,8 +26,8 @@ namespace edm_resepti
             dataGridViewLiittyy.DataSource = bindingSourceLiittyy;
 
             // These names must match the entity property names, or the column lookup fails.
-            dataGridViewLiittyy.Columns["resepti_reseptiID"].Visible = false;
-            dataGridViewLiittyy.Columns["aine_aineID"].Visible = false;
+            dataGridViewLiittyy.Columns["Resepti_ReseptiID"].Visible = false;
+            dataGridViewLiittyy.Columns["Aine_AineID"].Visible = false;
             dataGridViewLiittyy.Columns["Resepti"].Visible = false;
 
             bindingSourceOhje.DataSource = resepti.Ohje;
