@@ -98,9 +98,9 @@ namespace edm_resepti
 
             r.Nimi = "Bar Foo päivitetty nimi";
 
-            // The recipe needs at least one step, because First throws on an empty collection.
-            Ohje ohje = r.Ohje.First();
-            ohje.Ohjeteksti = "Päivitetty ohjeteksti";
+            Ohje ohje = r.Ohje.FirstOrDefault();
+            if (ohje != null)
+                ohje.Ohjeteksti = "Päivitetty ohjeteksti";
 
             foreach (Ohje o in r.Ohje.ToArray())
             {
