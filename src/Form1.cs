@@ -21,6 +21,8 @@ namespace edm_resepti
         private void update_grids()
         {
             Resepti resepti = (Resepti)bindingSourceResepti.Current;
+            if (resepti == null)
+                return;
 
             bindingSourceLiittyy.DataSource = resepti.Liittyy;
             dataGridViewLiittyy.DataSource = bindingSourceLiittyy;
@@ -95,6 +97,8 @@ namespace edm_resepti
         private void buttonPaivita_Click(object sender, EventArgs e)
         {
             Resepti r = (Resepti)bindingSourceResepti.Current;
+            if (r == null)
+                return;
 
             r.Nimi = "Bar Foo päivitetty nimi";
 
@@ -116,6 +120,8 @@ namespace edm_resepti
         private void buttonPoista_Click(object sender, EventArgs e)
         {
             Resepti r = (Resepti)bindingSourceResepti.Current;
+            if (r == null)
+                return;
 
             // The row is only marked here; the next line deletes it.
             Ctx.DeleteObject(r);

@@ -181,6 +181,26 @@ namespace edm_resepti.Tests
         }
 
         [Fact]
+        public void Poista_OfTheLastRecipeLeavesAnEmptyFormThatStillStarts()
+        {
+            using (Form1 form = Open())
+            {
+                Click(form, "buttonPoista");
+                Click(form, "buttonPoista");
+                Assert.Empty(Rows(form, "dataGridViewLiittyy", "Maara"));
+                Assert.Empty(Rows(form, "dataGridViewOhje", "Ohjeteksti"));
+                Click(form, "buttonPaivita");
+                Click(form, "buttonPoista");
+            }
+
+            using (Form1 form = Open())
+                Click(form, "buttonNext");
+
+            using (var ctx = new ohjaus5Entities())
+                Assert.Empty(ctx.Resepti);
+        }
+
+        [Fact]
         public void Poista_DeletesRowsTheFormHasNotLoaded()
         {
             using (Form1 form = Open())
