@@ -17,6 +17,10 @@ namespace edm_resepti
             {
                 components.Dispose();
             }
+            if (disposing && (Ctx != null))
+            {
+                Ctx.Dispose();
+            }
             base.Dispose(disposing);
         }
 
