@@ -92,6 +92,7 @@ namespace edm_resepti
 
             // Requerying makes the new recipe appear in the list.
             bindingSourceResepti.DataSource = from rr in Ctx.Resepti select rr;
+            update_grids();
         }
 
         private void buttonPaivita_Click(object sender, EventArgs e)
@@ -115,6 +116,7 @@ namespace edm_resepti
             Ctx.SaveChanges();
 
             bindingSourceResepti.DataSource = from rr in Ctx.Resepti select rr;
+            update_grids();
         }
 
         private void buttonPoista_Click(object sender, EventArgs e)

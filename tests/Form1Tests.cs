@@ -162,6 +162,24 @@ namespace edm_resepti.Tests
         }
 
         [Fact]
+        public void Paivita_ShowsInTheGridsTheRecipeTheRequeriedListShows()
+        {
+            using (Form1 form = Open())
+            {
+                Click(form, "buttonLisaa");
+                Click(form, "buttonNext");
+                using (var ctx = new ohjaus5Entities())
+                {
+                    ctx.DeleteObject(ctx.Resepti.Single(x => x.ReseptiID == 1));
+                    ctx.SaveChanges();
+                }
+                Click(form, "buttonPaivita");
+                Assert.Equal("Foobar", Name(form));
+                Assert.Equal(new[] { "ohje1", "ohje2" }, Rows(form, "dataGridViewOhje", "Ohjeteksti"));
+            }
+        }
+
+        [Fact]
         public void Poista_DeletesRecipeWithItsRowsAndShowsTheNext()
         {
             using (Form1 form = Open())
@@ -181,7 +199,7 @@ namespace edm_resepti.Tests
         }
 
         [Fact]
-        public void Poista_OfTheLastRecipeLeavesAnEmptyFormThatStillStarts()
+        public void Poista_OfTheLastRecipeLeavesAFormThatStartsAndAddsAgain()
         {
             using (Form1 form = Open())
             {
@@ -194,10 +212,12 @@ namespace edm_resepti.Tests
             }
 
             using (Form1 form = Open())
+            {
                 Click(form, "buttonNext");
-
-            using (var ctx = new ohjaus5Entities())
-                Assert.Empty(ctx.Resepti);
+                Click(form, "buttonLisaa");
+                Assert.Equal("Foobar", Name(form));
+                Assert.Equal(new[] { "ohje1", "ohje2" }, Rows(form, "dataGridViewOhje", "Ohjeteksti"));
+            }
         }
 
         [Fact]
